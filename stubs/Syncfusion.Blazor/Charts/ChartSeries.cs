@@ -21,9 +21,9 @@ namespace Syncfusion.Blazor.Charts
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             var items = (DataSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
-            var xs = items.Select(item => Number(Value(item, XName))).ToList();
-            var ys = items.Select(item => Number(Value(item, YName))).ToList();
-            var points = xs.Select((x, i) => Format(Scale(x, xs, Width)) + "," + Format(Height - Scale(ys[i], ys, Height)));
+            var xs = Scaled(items.Select(item => Number(Value(item, XName))).ToList(), Width);
+            var ys = Scaled(items.Select(item => Number(Value(item, YName))).ToList(), Height);
+            var points = xs.Select((x, i) => Format(x) + "," + Format(Height - ys[i]));
             var caption = $"{Label}: {items.Count} points";
             if (items.Count > 0)
             {
@@ -51,10 +51,10 @@ namespace Syncfusion.Blazor.Charts
 
         private static double Number(object value) => value is DateTime date ? date.Ticks : Convert.ToDouble(value, CultureInfo.InvariantCulture);
 
-        private static double Scale(double value, List<double> values, double size)
+        private static List<double> Scaled(List<double> values, double size)
         {
-            double min = values.Min(), max = values.Max();
-            return max == min ? size / 2 : (value - min) / (max - min) * size;
+            double min = values.DefaultIfEmpty().Min(), max = values.DefaultIfEmpty().Max();
+            return values.Select(value => max == min ? size / 2 : (value - min) / (max - min) * size).ToList();
         }
 
         private static string Format(double value) => value.ToString("0.##", CultureInfo.InvariantCulture);
