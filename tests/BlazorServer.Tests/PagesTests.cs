@@ -1,4 +1,5 @@
 using Bunit;
+using System.Globalization;
 using BlazorServer.Pages;
 using Microsoft.AspNetCore.Components;
 using Xunit;
@@ -44,6 +45,21 @@ namespace BlazorServer.Tests
             cut.Find("#button").Click();
             Assert.Equal(new[] { "11/14/2022 11:15 PM" }, Events(cut));
             Assert.Equal("High: 501 points, 11/14/2022 19:05:00 to 11/15/2022 03:25:00", Captions(cut)[0]);
+        }
+
+        [Fact]
+        public void IndexTimeButtonsWorkUnderADayFirstCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                IndexTimeButtonsSwapDataAndEvent();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

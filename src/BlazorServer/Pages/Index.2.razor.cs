@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Syncfusion.Blazor.Charts;
 
 namespace BlazorServer.Pages
@@ -14,7 +15,7 @@ namespace BlazorServer.Pages
             {
                 new StockEventDetails()
                 {
-                    Date = DateTime.Parse("11/14/2022 8:35:00 PM"), Text = "", Description = "", Type = FlagType.Circle,
+                    Date = DateTime.Parse("11/14/2022 8:35:00 PM", CultureInfo.InvariantCulture), Text = "", Description = "", Type = FlagType.Circle,
                     Background = "#6C6D6D", BorderColor = "#6C6D6D"
                 }
             };

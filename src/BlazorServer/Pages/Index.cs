@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace BlazorServer.Pages
 {
@@ -18,7 +19,7 @@ namespace BlazorServer.Pages
             {
                 new StockEventDetails
                 {
-                     Date = DateTime.Parse("11/14/2022 11:15:00 PM"),
+                     Date = DateTime.Parse("11/14/2022 11:15:00 PM", CultureInfo.InvariantCulture),
                     Text = string.Empty,
                     Description = string.Empty,                    
                     Type = FlagType.Circle,

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Microsoft.AspNetCore.Components;
 using Syncfusion.Blazor.Charts;
 using Microsoft.AspNetCore.Components.Web;
@@ -11,7 +12,7 @@ namespace BlazorServer.Pages
         public void ChangeData3(MouseEventArgs args)
         {
 					StockEvents = new List<StockEventDetails>() {
-							new StockEventDetails { Date = DateTime.Parse("11/13/2022 9:51:00 PM"), Text = "", Description = "",
+							new StockEventDetails { Date = DateTime.Parse("11/13/2022 9:51:00 PM", CultureInfo.InvariantCulture), Text = "", Description = "",
 							Type = FlagType.Circle, Background = "#6C6D6D", BorderColor = "#6C6D6D" } };
 
 					this.Data = new List<ChartData>() {new ChartData { Date = DateTime.Parse("2022-11-13 18:01:00") ,High =3988.5 ,Low = 3979.25,Open = 3984.75,Close = 3982.75,Volume = 2201 ,SplineLine = 3995.92381298  },

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.WebUtilities;
@@ -17,7 +18,7 @@ namespace BlazorServer.Pages
 
             StockEvents = new List<StockEventDetails>
              {
-               new StockEventDetails { Date = DateTime.Parse(timeline), Text = string.Empty, Description = "", Type = FlagType.Circle, Background = "#6C6D6D", BorderColor = "#6C6D6D" },
+               new StockEventDetails { Date = DateTime.Parse(timeline, CultureInfo.InvariantCulture), Text = string.Empty, Description = "", Type = FlagType.Circle, Background = "#6C6D6D", BorderColor = "#6C6D6D" },
 
              };
 
