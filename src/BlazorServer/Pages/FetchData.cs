@@ -36,7 +36,7 @@ namespace BlazorServer.Pages
                             seriesBuilder.OpenComponent<ChartSeries>(15);
                             seriesBuilder.AddAttribute(16, "XName", series.XName);
                             seriesBuilder.AddAttribute(17, "YName", series.YName);
-                            seriesBuilder.AddAttribute(18, "DataSource", (object?)series.Data);
+                            seriesBuilder.AddAttribute(18, "DataSource", series.Data);
                             seriesBuilder.CloseComponent();
                         }
                     }));

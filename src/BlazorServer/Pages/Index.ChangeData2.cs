@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
-using Microsoft.AspNetCore.WebUtilities;
 using Syncfusion.Blazor.Charts;
 
 namespace BlazorServer.Pages
@@ -12,13 +11,9 @@ namespace BlazorServer.Pages
     {
         public void ChangeData2(MouseEventArgs args)
         {
-            
-            string timeline = "11/14/2022 8:46:00 PM";
-
-
             StockEvents = new List<StockEventDetails>
              {
-               new StockEventDetails { Date = DateTime.Parse(timeline, CultureInfo.InvariantCulture), Text = string.Empty, Description = "", Type = FlagType.Circle, Background = "#6C6D6D", BorderColor = "#6C6D6D" },
+               new StockEventDetails { Date = DateTime.Parse("11/14/2022 8:46:00 PM", CultureInfo.InvariantCulture), Text = string.Empty, Description = "", Type = FlagType.Circle, Background = "#6C6D6D", BorderColor = "#6C6D6D" },
 
              };
 

@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using Microsoft.AspNetCore.Components.Web;
 using Syncfusion.Blazor.Charts;
 
 namespace BlazorServer.Pages
 {
-    using Microsoft.AspNetCore.Components;
-
     public partial class Index
     {
-        public void ChangeData4(Microsoft.AspNetCore.Components.Web.MouseEventArgs args)
+        public void ChangeData4(MouseEventArgs args)
         {
             StockEvents = new List<StockEventDetails>
             {
