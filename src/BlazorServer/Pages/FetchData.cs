@@ -92,7 +92,7 @@ namespace BlazorServer.Pages
         List<LineChartData> GetChartData()
         {
             var count = 20;
-            double sam = 0;
+            double yValue = 0;
 
             List<LineChartData> lineChartData = new List<LineChartData>();
             var rand = new Random();
@@ -100,16 +100,16 @@ namespace BlazorServer.Pages
             {
                 if (i % 3 == 0)
                 {
-                    sam -= rand.Next(0, 100) / 3 * 4;
+                    yValue -= rand.Next(0, 100) / 3 * 4;
                 }
                 else if (i % 2 == 0)
                 {
-                    sam += rand.Next(0, 100) / 3 * 4;
+                    yValue += rand.Next(0, 100) / 3 * 4;
                 }
                 lineChartData.Add(new LineChartData
                 {
                     XValue = i,
-                    YValue = sam,
+                    YValue = yValue,
                 });
             }
             return lineChartData;
